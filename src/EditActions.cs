@@ -2,6 +2,7 @@ using System.Media;
 using System.Windows.Forms;
 using Cyotek.Win32;
 using Cyotek.Windows.Forms;
+using TabControl = System.Windows.Forms.TabControl;
 
 namespace Cyotek.Tools.XPathTester
 {

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Cyotek.Web.Crawler;
 using Cyotek.Web.Crawler.Dom;
 
 namespace Cyotek.Tools.XPathTester
@@ -68,11 +69,13 @@ namespace Cyotek.Tools.XPathTester
       get { return _source; }
       set
       {
+        // Line breaks are normalised before the comparison, so setting the same text again is
+        // not a change.
+        value = value.NormalizeLinebreaks();
+
         if (_source != value)
         {
-          // Line breaks are normalised on store, so a later set with identical raw text can still
-          // count as a change.
-          _source = value.NormalizeLinebreaks();
+          _source = value;
 
           this.OnSourceChanged(EventArgs.Empty);
         }

@@ -411,8 +411,10 @@ namespace Cyotek.Tools.XPathTester
         StringBuilder sb;
         string separator;
         string attributeName;
+        int index;
 
         sb = new StringBuilder();
+        index = 0;
 
         // An empty separator falls back to a newline. For example, matches with text "a" and "b"
         // and a separator of ", " give "a, b".
@@ -428,7 +430,7 @@ namespace Cyotek.Tools.XPathTester
         foreach (HtmlNode node in _xpathMatches)
         {
           // The separator goes only between values and never before the first one.
-          if (sb.Length > 0)
+          if (index++ > 0)
           {
             sb.Append(separator);
           }
