@@ -25,6 +25,8 @@ namespace Cyotek.Tools.XPathTester
       {
         Dock = DockStyle.Fill,
         Multiline = true,
+        AcceptsReturn = true,
+        AcceptsTab = true,
         ScrollBars = ScrollBars.Both,
         WordWrap = false,
         HideSelection = false,

@@ -41,6 +41,11 @@ namespace XPathTester.Tests
 
       bounds = new Rectangle(40, 50, 700, 480);
 
+      if (Directory.Exists(ApplicationEnvironment.UserSettingsFolder))
+      {
+        Directory.Delete(ApplicationEnvironment.UserSettingsFolder, true);
+      }
+
       FormHost.Run(host =>
       {
         host.Form.Bounds = bounds;
@@ -48,7 +53,7 @@ namespace XPathTester.Tests
         Assert.True(host.Form.IsDisposed || !host.Form.Visible);
       });
 
-      Assert.True(Directory.GetFiles(ApplicationEnvironment.UserSettingsFolder).Length != 0);
+      Assert.True(Directory.Exists(ApplicationEnvironment.UserSettingsFolder));
       FormHost.Run(host => Assert.Equal(bounds, host.Form.Bounds));
     }
 

@@ -128,9 +128,7 @@ namespace XPathTester.Tests
         host.Evaluate(expression);
         host.Get<TextBox>("_attribute").Text = attribute;
         host.Get<TextBox>("_selector").Text = separator;
-        host.Pump(400);
-
-        Assert.Equal(expected.Replace("\n", Environment.NewLine), innerText.Text);
+        host.PumpUntil(() => innerText.Text == expected.Replace("\n", Environment.NewLine));
       }, FormHost.WriteFile("links.html", Links));
     }
 
