@@ -19,6 +19,8 @@ namespace Cyotek.Tools.XPathTester
 
     private PageCache _editor;
 
+    private string _expression;
+
     private PageView _navigator;
 
     private List<PageCache> _sessions;
@@ -107,8 +109,8 @@ namespace Cyotek.Tools.XPathTester
       {
         _xpathMatches = (HtmlNodeList)e.Result;
         // Only expressions that evaluated without an error go into the recent list, because
-        // AutoAdd is off.
-        _selectorsCombobox.Add(_selectors.Text);
+        // AutoAdd is off. The expression added is the one that ran, not the text edited since.
+        _selectorsCombobox.Add(_expression);
       }
 
       // The joined text is rebuilt before the list, so both reflect the same set of matches.
@@ -142,6 +144,7 @@ namespace Cyotek.Tools.XPathTester
         UseWaitCursor = true;
 
         _goButton.Enabled = false;
+        _expression = selectors;
 
         // The page and expression are captured now, so switching tabs or editing the expression
         // while the worker runs does not change what is evaluated. Evaluate stays disabled until
