@@ -232,7 +232,7 @@ namespace Cyotek.Tools.XPathTester
       this._openHtmlFromUrlMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R)));
       this._openHtmlFromUrlMenuItem.Size = new System.Drawing.Size(177, 22);
       this._openHtmlFromUrlMenuItem.Text = "Open &Website...";
-      this._openHtmlFromUrlMenuItem.Click += new System.EventHandler(this.FileOpenFileMenuItem_Click2);
+      this._openHtmlFromUrlMenuItem.Click += new System.EventHandler(this.FileOpenWebsiteMenuItem_Click);
       // 
       // _saveMenuItem
       // 
@@ -379,7 +379,7 @@ namespace Cyotek.Tools.XPathTester
       this._openHtmlFromUrlToolStripButton.Name = "_openHtmlFromUrlToolStripButton";
       this._openHtmlFromUrlToolStripButton.Size = new System.Drawing.Size(23, 22);
       this._openHtmlFromUrlToolStripButton.Text = "Open Website";
-      this._openHtmlFromUrlToolStripButton.Click += new System.EventHandler(this.FileOpenFileMenuItem_Click2);
+      this._openHtmlFromUrlToolStripButton.Click += new System.EventHandler(this.FileOpenWebsiteMenuItem_Click);
       // 
       // _ssSaveToolStripButton
       // 
@@ -579,7 +579,7 @@ namespace Cyotek.Tools.XPathTester
       this._goButton.TabIndex = 2;
       this._goButton.Text = "&Evaluate";
       this._goButton.UseVisualStyleBackColor = true;
-      this._goButton.Click += new System.EventHandler(this.EditGoMenuItem_Click);
+      this._goButton.Click += new System.EventHandler(this.GoButton_Click);
       // 
       // _selectors
       // 
@@ -589,7 +589,7 @@ namespace Cyotek.Tools.XPathTester
       this._selectors.Name = "_selectors";
       this._selectors.Size = new System.Drawing.Size(390, 21);
       this._selectors.TabIndex = 1;
-      this._selectors.TextChanged += new System.EventHandler(this.ContentTextBox_TextChanged);
+      this._selectors.TextChanged += new System.EventHandler(this.Selectors_TextChanged);
       // 
       // _selectorsLabel
       // 
@@ -602,13 +602,13 @@ namespace Cyotek.Tools.XPathTester
       // 
       // _worker
       // 
-      this._worker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.DoWork);
-      this._worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.DWorker_Complete);
+      this._worker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.Worker_DoWork);
+      this._worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.Worker_RunWorkerCompleted);
       // 
       // _selectorTestTimer
       // 
       this._selectorTestTimer.Interval = 250;
-      this._selectorTestTimer.Tick += new System.EventHandler(this.SwTimer_Tick);
+      this._selectorTestTimer.Tick += new System.EventHandler(this.SelectorTestTimer_Tick);
       // 
       // XPathTesterForm
       // 

@@ -83,7 +83,7 @@ namespace Cyotek.Tools.XPathTester
       }
     }
 
-    private void DoWork(object sender, DoWorkEventArgs e)
+    private void Worker_DoWork(object sender, DoWorkEventArgs e)
     {
       PageReference arguments;
 
@@ -94,7 +94,7 @@ namespace Cyotek.Tools.XPathTester
       e.Result = arguments.Page.Document.SelectNodes(arguments.Name);
     }
 
-    private void DWorker_Complete(object sender, RunWorkerCompletedEventArgs e)
+    private void Worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
       Exception exception = e.Error;
 
@@ -118,7 +118,7 @@ namespace Cyotek.Tools.XPathTester
       this.PopulateResults();
     }
 
-    private void ContentTextBox_TextChanged(object sender, EventArgs e)
+    private void Selectors_TextChanged(object sender, EventArgs e)
     {
       this.SetMessage(string.Empty);
     }
@@ -133,7 +133,7 @@ namespace Cyotek.Tools.XPathTester
       EditActions.ExecuteEditCommand(EditActions.EditCommand.Cut);
     }
 
-    private void EditGoMenuItem_Click(object sender, EventArgs e)
+    private void GoButton_Click(object sender, EventArgs e)
     {
       string selectors;
 
@@ -184,7 +184,7 @@ namespace Cyotek.Tools.XPathTester
       this.ShowOpenFileDialog();
     }
 
-    private void FileOpenFileMenuItem_Click2(object sender, EventArgs e)
+    private void FileOpenWebsiteMenuItem_Click(object sender, EventArgs e)
     {
       this.ShowOpenHtmlFromUrlDialog();
     }
@@ -389,7 +389,7 @@ namespace Cyotek.Tools.XPathTester
       this.UpdateNavigationPanelLayout();
     }
 
-    private void SwTimer_Tick(object sender, EventArgs e)
+    private void SelectorTestTimer_Tick(object sender, EventArgs e)
     {
       // The timer is stopped first, so it fires once per pause instead of repeating.
       _selectorTestTimer.Stop();
@@ -494,7 +494,7 @@ namespace Cyotek.Tools.XPathTester
         page.Controls.Add(control);
       }
 
-      session.TitleChanged += this.Session_ContentChanged;
+      session.TitleChanged += this.Session_TitleChanged;
 
       _tabControl.TabPages.Add(page);
       _tabControl.SelectedTab = page;
@@ -505,7 +505,7 @@ namespace Cyotek.Tools.XPathTester
       _navigator = control;
     }
 
-    private void Session_ContentChanged(object sender, EventArgs e)
+    private void Session_TitleChanged(object sender, EventArgs e)
     {
       int index;
 
