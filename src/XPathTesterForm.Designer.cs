@@ -68,9 +68,9 @@ namespace Cyotek.Tools.XPathTester
 
     private System.Windows.Forms.ToolStripButton _newToolStripButton;
 
-    private System.Windows.Forms.ToolStripButton _ssOpenFileToolStripbutton;
+    private System.Windows.Forms.ToolStripButton _openFileToolStripButton;
 
-    private System.Windows.Forms.ToolStripButton _ssSaveToolStripButton;
+    private System.Windows.Forms.ToolStripButton _saveToolStripButton;
 
     private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
 
@@ -90,9 +90,9 @@ namespace Cyotek.Tools.XPathTester
 
     private System.Windows.Forms.Label _innerTextLabel;
 
-    private System.Windows.Forms.TextBox _selector;
+    private System.Windows.Forms.TextBox _separator;
 
-    private System.Windows.Forms.Label _selectorLabel;
+    private System.Windows.Forms.Label _separatorLabel;
 
     private System.Windows.Forms.TextBox _attribute;
 
@@ -139,9 +139,9 @@ namespace Cyotek.Tools.XPathTester
       this._helpMenu = new Cyotek.Windows.Forms.HelpMenu(this.components);
       this._toolStrip = new Cyotek.Windows.Forms.ToolStrip();
       this._newToolStripButton = new System.Windows.Forms.ToolStripButton();
-      this._ssOpenFileToolStripbutton = new System.Windows.Forms.ToolStripButton();
+      this._openFileToolStripButton = new System.Windows.Forms.ToolStripButton();
       this._openHtmlFromUrlToolStripButton = new System.Windows.Forms.ToolStripButton();
-      this._ssSaveToolStripButton = new System.Windows.Forms.ToolStripButton();
+      this._saveToolStripButton = new System.Windows.Forms.ToolStripButton();
       this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
       this._cutToolStripButton = new System.Windows.Forms.ToolStripButton();
       this._copyToolStripButton = new System.Windows.Forms.ToolStripButton();
@@ -154,8 +154,8 @@ namespace Cyotek.Tools.XPathTester
       this._navigationPanel = new Cyotek.Windows.Forms.TogglePanel();
       this._innerText = new System.Windows.Forms.TextBox();
       this._innerTextLabel = new System.Windows.Forms.Label();
-      this._selector = new System.Windows.Forms.TextBox();
-      this._selectorLabel = new System.Windows.Forms.Label();
+      this._separator = new System.Windows.Forms.TextBox();
+      this._separatorLabel = new System.Windows.Forms.Label();
       this._attribute = new System.Windows.Forms.TextBox();
       this._attributeLabel = new System.Windows.Forms.Label();
       this._resultList = new System.Windows.Forms.ListBox();
@@ -339,9 +339,9 @@ namespace Cyotek.Tools.XPathTester
       // 
       this._toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this._newToolStripButton,
-            this._ssOpenFileToolStripbutton,
+            this._openFileToolStripButton,
             this._openHtmlFromUrlToolStripButton,
-            this._ssSaveToolStripButton,
+            this._saveToolStripButton,
             this.toolStripMenuItem2,
             this._cutToolStripButton,
             this._copyToolStripButton,
@@ -361,15 +361,15 @@ namespace Cyotek.Tools.XPathTester
       this._newToolStripButton.Text = "&New";
       this._newToolStripButton.Click += new System.EventHandler(this.FileNewMenuItem_Click);
       // 
-      // _ssOpenFileToolStripbutton
+      // _openFileToolStripButton
       // 
-      this._ssOpenFileToolStripbutton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this._ssOpenFileToolStripbutton.Image = global::Cyotek.Tools.XPathTester.Properties.Resources.StoredBitmap5;
-      this._ssOpenFileToolStripbutton.ImageTransparentColor = System.Drawing.Color.Magenta;
-      this._ssOpenFileToolStripbutton.Name = "_ssOpenFileToolStripbutton";
-      this._ssOpenFileToolStripbutton.Size = new System.Drawing.Size(23, 22);
-      this._ssOpenFileToolStripbutton.Text = "Open File";
-      this._ssOpenFileToolStripbutton.Click += new System.EventHandler(this.FileOpenFileMenuItem_Click);
+      this._openFileToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+      this._openFileToolStripButton.Image = global::Cyotek.Tools.XPathTester.Properties.Resources.StoredBitmap5;
+      this._openFileToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+      this._openFileToolStripButton.Name = "_openFileToolStripButton";
+      this._openFileToolStripButton.Size = new System.Drawing.Size(23, 22);
+      this._openFileToolStripButton.Text = "Open File";
+      this._openFileToolStripButton.Click += new System.EventHandler(this.FileOpenFileMenuItem_Click);
       // 
       // _openHtmlFromUrlToolStripButton
       // 
@@ -381,15 +381,15 @@ namespace Cyotek.Tools.XPathTester
       this._openHtmlFromUrlToolStripButton.Text = "Open Website";
       this._openHtmlFromUrlToolStripButton.Click += new System.EventHandler(this.FileOpenWebsiteMenuItem_Click);
       // 
-      // _ssSaveToolStripButton
+      // _saveToolStripButton
       // 
-      this._ssSaveToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this._ssSaveToolStripButton.Image = global::Cyotek.Tools.XPathTester.Properties.Resources.StoredBitmap9;
-      this._ssSaveToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-      this._ssSaveToolStripButton.Name = "_ssSaveToolStripButton";
-      this._ssSaveToolStripButton.Size = new System.Drawing.Size(23, 22);
-      this._ssSaveToolStripButton.Text = "Save";
-      this._ssSaveToolStripButton.Click += new System.EventHandler(this.FileSaveMenuItem_Click);
+      this._saveToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+      this._saveToolStripButton.Image = global::Cyotek.Tools.XPathTester.Properties.Resources.StoredBitmap9;
+      this._saveToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+      this._saveToolStripButton.Name = "_saveToolStripButton";
+      this._saveToolStripButton.Size = new System.Drawing.Size(23, 22);
+      this._saveToolStripButton.Text = "Save";
+      this._saveToolStripButton.Click += new System.EventHandler(this.FileSaveMenuItem_Click);
       // 
       // toolStripMenuItem2
       // 
@@ -485,8 +485,8 @@ namespace Cyotek.Tools.XPathTester
       // 
       this._navigationPanel.Controls.Add(this._innerText);
       this._navigationPanel.Controls.Add(this._innerTextLabel);
-      this._navigationPanel.Controls.Add(this._selector);
-      this._navigationPanel.Controls.Add(this._selectorLabel);
+      this._navigationPanel.Controls.Add(this._separator);
+      this._navigationPanel.Controls.Add(this._separatorLabel);
       this._navigationPanel.Controls.Add(this._attribute);
       this._navigationPanel.Controls.Add(this._attributeLabel);
       this._navigationPanel.Location = new System.Drawing.Point(3, 256);
@@ -518,24 +518,24 @@ namespace Cyotek.Tools.XPathTester
       this._innerTextLabel.TabIndex = 4;
       this._innerTextLabel.Text = "Inner Text:";
       // 
-      // _selector
+      // _separator
       // 
-      this._selector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-      this._selector.Location = new System.Drawing.Point(287, 25);
-      this._selector.Name = "_selector";
-      this._selector.Size = new System.Drawing.Size(100, 20);
-      this._selector.TabIndex = 3;
-      this._selector.TextChanged += new System.EventHandler(this.InputControl_TextChanged);
+      this._separator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this._separator.Location = new System.Drawing.Point(287, 25);
+      this._separator.Name = "_separator";
+      this._separator.Size = new System.Drawing.Size(100, 20);
+      this._separator.TabIndex = 3;
+      this._separator.TextChanged += new System.EventHandler(this.InputControl_TextChanged);
       // 
-      // _selectorLabel
+      // _separatorLabel
       // 
-      this._selectorLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-      this._selectorLabel.AutoSize = true;
-      this._selectorLabel.Location = new System.Drawing.Point(225, 28);
-      this._selectorLabel.Name = "_selectorLabel";
-      this._selectorLabel.Size = new System.Drawing.Size(56, 13);
-      this._selectorLabel.TabIndex = 2;
-      this._selectorLabel.Text = "Selector:";
+      this._separatorLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this._separatorLabel.AutoSize = true;
+      this._separatorLabel.Location = new System.Drawing.Point(225, 28);
+      this._separatorLabel.Name = "_separatorLabel";
+      this._separatorLabel.Size = new System.Drawing.Size(56, 13);
+      this._separatorLabel.TabIndex = 2;
+      this._separatorLabel.Text = "Selector:";
       // 
       // _attribute
       // 

@@ -17,17 +17,17 @@ namespace Cyotek.Tools.XPathTester
   {
     #region Fields
 
-    private PageCache _editor;
+    private PageCache _page;
 
     private string _expression;
 
-    private PageView _navigator;
+    private PageView _pageView;
 
     private List<PageCache> _sessions;
 
-    private ComboBoxMru _selectorsCombobox;
+    private ComboBoxMru _selectorsMru;
 
-    private ToolStripMenuItemMru _ssFileMru;
+    private ToolStripMenuItemMru _fileMru;
 
     private HtmlNodeList _xpathMatches;
 
@@ -57,9 +57,9 @@ namespace Cyotek.Tools.XPathTester
 
       base.OnShown(e);
 
-      _selectorsCombobox = new ComboBoxMru(ApplicationEnvironment.UserSettingsFolder, _selectors) { Maximum = 64, AutoAdd = false };
+      _selectorsMru = new ComboBoxMru(ApplicationEnvironment.UserSettingsFolder, _selectors) { Maximum = 64, AutoAdd = false };
 
-      _ssFileMru = new ToolStripMenuItemMru(_fileMruMenuItem, this.OpenMruFile);
+      _fileMru = new ToolStripMenuItemMru(_fileMruMenuItem, this.OpenMruFile);
 
       _sessions = new List<PageCache>(4);
 
@@ -110,7 +110,7 @@ namespace Cyotek.Tools.XPathTester
         _xpathMatches = (HtmlNodeList)e.Result;
         // Only expressions that evaluated without an error go into the recent list, because
         // AutoAdd is off. The expression added is the one that ran, not the text edited since.
-        _selectorsCombobox.Add(_expression);
+        _selectorsMru.Add(_expression);
       }
 
       // The joined text is rebuilt before the list, so both reflect the same set of matches.
@@ -149,7 +149,7 @@ namespace Cyotek.Tools.XPathTester
         // The page and expression are captured now, so switching tabs or editing the expression
         // while the worker runs does not change what is evaluated. Evaluate stays disabled until
         // PopulateResults turns it back on, so a second run cannot start while the worker is busy.
-        _worker.RunWorkerAsync(new PageReference { Page = _editor, Name = selectors });
+        _worker.RunWorkerAsync(new PageReference { Page = _page, Name = selectors });
       }
       else
       {
@@ -216,9 +216,9 @@ namespace Cyotek.Tools.XPathTester
     private void FileSaveMenuItem_Click(object sender, EventArgs e)
     {
       // Pages with no location, such as new or downloaded ones, go through Save As.
-      if (!string.IsNullOrEmpty(_editor.Location))
+      if (!string.IsNullOrEmpty(_page.Location))
       {
-        this.SaveContentToFile(_editor.Location);
+        this.SaveContentToFile(_page.Location);
       }
       else
       {
@@ -245,7 +245,7 @@ namespace Cyotek.Tools.XPathTester
       loader = new FileLoader
       {
         FilePath = fileName,
-        owner = this
+        Owner = this
       };
 
       this.PerformAction(loader.LoadFile);
@@ -257,8 +257,8 @@ namespace Cyotek.Tools.XPathTester
 
       loader = new UrlLoader
       {
-        url = url,
-        owner = this
+        Url = url,
+        Owner = this
       };
 
       this.PerformAction(loader.DownloadUrl);
@@ -322,7 +322,7 @@ namespace Cyotek.Tools.XPathTester
       {
         // The list holds one item per match, in the same order, so the selected index maps
         // straight into the matches.
-        _navigator.ProcessNode(_xpathMatches[index]);
+        _pageView.ProcessNode(_xpathMatches[index]);
       }
     }
 
@@ -335,7 +335,7 @@ namespace Cyotek.Tools.XPathTester
       })
       {
         // Fills the dialog with the current location.
-        dialog.SetFileName(_editor.Location);
+        dialog.SetFileName(_page.Location);
 
         if (dialog.ShowDialog(this) == DialogResult.OK)
         {
@@ -351,7 +351,7 @@ namespace Cyotek.Tools.XPathTester
       saver = new FileSaver
       {
         FilePath = fileName,
-        owner = this
+        Owner = this
       };
 
       this.PerformAction(saver.SaveToFile);
@@ -403,8 +403,8 @@ namespace Cyotek.Tools.XPathTester
 
       page = _tabControl.SelectedTab;
 
-      _navigator = (PageView)page.Controls[0];
-      _editor = (PageCache)page.Tag;
+      _pageView = (PageView)page.Controls[0];
+      _page = (PageCache)page.Tag;
     }
 
     private void UpdateInnerText()
@@ -421,7 +421,7 @@ namespace Cyotek.Tools.XPathTester
 
         // An empty separator falls back to a newline. For example, matches with text "a" and "b"
         // and a separator of ", " give "a, b".
-        separator = _selector.Text;
+        separator = _separator.Text;
 
         if (string.IsNullOrEmpty(separator))
         {
@@ -501,8 +501,8 @@ namespace Cyotek.Tools.XPathTester
 
       // These fields are assigned directly here rather than relying on the tab selection event to
       // set them.
-      _editor = session;
-      _navigator = control;
+      _page = session;
+      _pageView = control;
     }
 
     private void Session_TitleChanged(object sender, EventArgs e)
@@ -541,14 +541,14 @@ namespace Cyotek.Tools.XPathTester
     {
       public string FilePath;
 
-      public XPathTesterForm owner;
+      public XPathTesterForm Owner;
 
       internal void LoadFile()
       {
         // A missing file is skipped quietly: no tab opens and the recent list stays unchanged.
         if (File.Exists(this.FilePath))
         {
-          this.owner.OpenSession(
+          this.Owner.OpenSession(
             new PageCache
             {
               Title = Path.GetFileName(this.FilePath),
@@ -558,16 +558,16 @@ namespace Cyotek.Tools.XPathTester
             });
 
           // add to the mru
-          this.owner._ssFileMru.Add(this.FilePath);
+          this.Owner._fileMru.Add(this.FilePath);
         }
       }
     }
 
     private sealed class UrlLoader
     {
-      public string url;
+      public string Url;
 
-      public XPathTesterForm owner;
+      public XPathTesterForm Owner;
 
       internal void DownloadUrl()
       {
@@ -578,13 +578,13 @@ namespace Cyotek.Tools.XPathTester
           client.Headers.Add(HttpRequestHeader.UserAgent, UserAgentBuilder.GetUserAgent(typeof(HttpClient).Assembly));
 
           // The download runs synchronously on the calling thread.
-          content = client.DownloadString(this.url);
+          content = client.DownloadString(this.Url);
         }
 
-        this.owner.OpenSession(
+        this.Owner.OpenSession(
           new PageCache
           {
-            Title = Path.GetFileName(this.url),
+            Title = Path.GetFileName(this.Url),
             Source = content,
             Options = CrawlOptions.Html
           });
@@ -595,17 +595,17 @@ namespace Cyotek.Tools.XPathTester
     {
       public string FilePath;
 
-      public XPathTesterForm owner;
+      public XPathTesterForm Owner;
 
       internal void SaveToFile()
       {
         // Saves the current tab's source. The location is then recorded, so the next Save writes
         // to it without asking.
-        File.WriteAllText(this.FilePath, this.owner._editor.Source);
+        File.WriteAllText(this.FilePath, this.Owner._page.Source);
 
-        this.owner._editor.Location = this.FilePath;
-        this.owner._editor.Title = Path.GetFileName(this.FilePath);
-        this.owner._ssFileMru.Add(this.FilePath);
+        this.Owner._page.Location = this.FilePath;
+        this.Owner._page.Title = Path.GetFileName(this.FilePath);
+        this.Owner._fileMru.Add(this.FilePath);
       }
     }
 

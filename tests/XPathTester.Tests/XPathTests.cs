@@ -127,7 +127,7 @@ namespace XPathTester.Tests
 
         host.Evaluate(expression);
         host.Get<TextBox>("_attribute").Text = attribute;
-        host.Get<TextBox>("_selector").Text = separator;
+        host.Get<TextBox>("_separator").Text = separator;
         host.PumpUntil(() => innerText.Text == expected.Replace("\n", Environment.NewLine));
       }, FormHost.WriteFile("links.html", Links));
     }
