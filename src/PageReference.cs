@@ -1,7 +1,7 @@
 namespace Cyotek.Tools.XPathTester
 {
   /// <summary>
-  /// Pairs a page with a display name.
+  /// Pairs a page with the expression to evaluate on it.
   /// </summary>
   internal sealed class PageReference
   {
@@ -9,7 +9,7 @@ namespace Cyotek.Tools.XPathTester
 
     private PageCache _page;
 
-    private string _name;
+    private string _expression;
 
     #endregion
 
@@ -21,10 +21,10 @@ namespace Cyotek.Tools.XPathTester
       set { _page = value; }
     }
 
-    public string Name
+    public string Expression
     {
-      get { return _name; }
-      set { _name = value; }
+      get { return _expression; }
+      set { _expression = value; }
     }
 
     #endregion

@@ -91,7 +91,7 @@ namespace Cyotek.Tools.XPathTester
 
       // Runs on the worker thread, so it uses only the page and expression passed in the argument
       // and touches no controls.
-      e.Result = arguments.Page.Document.SelectNodes(arguments.Name);
+      e.Result = arguments.Page.Document.SelectNodes(arguments.Expression);
     }
 
     private void Worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -149,7 +149,7 @@ namespace Cyotek.Tools.XPathTester
         // The page and expression are captured now, so switching tabs or editing the expression
         // while the worker runs does not change what is evaluated. Evaluate stays disabled until
         // PopulateResults turns it back on, so a second run cannot start while the worker is busy.
-        _worker.RunWorkerAsync(new PageReference { Page = _page, Name = selectors });
+        _worker.RunWorkerAsync(new PageReference { Page = _page, Expression = selectors });
       }
       else
       {
