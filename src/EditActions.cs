@@ -247,7 +247,6 @@ namespace Cyotek.Tools.XPathTester
             // At the end of the text there is nothing to delete, so the text is left alone.
             if (cursor < length)
             {
-              cursor = textBox.SelectionStart;
               textBox.Text = textBox.Text.Remove(cursor, 1);
               // Replacing Text moves the caret, so it is put back where it was; with text "abc"
               // and the caret at 1, the result is "ac" with the caret still at 1.

@@ -181,11 +181,5 @@ namespace Cyotek.Tools.XPathTester
     }
 
     #endregion
-
-    #region Constructors
-
-    public PageCache() {}
-
-    #endregion
   }
 }

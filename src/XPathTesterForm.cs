@@ -507,29 +507,23 @@ namespace Cyotek.Tools.XPathTester
 
     private void Session_TitleChanged(object sender, EventArgs e)
     {
-      int index;
-
-      index = 0;
-
       for (int i = 0; i < _tabControl.TabPages.Count; i++)
       {
         TabPage page;
-        PageView session;
+        PageView view;
 
-        page = _tabControl.TabPages[index];
-        session = page.Controls[0] as PageView;
+        page = _tabControl.TabPages[i];
+        view = page.Controls[0] as PageView;
 
-        if (session != null)
+        if (view != null)
         {
           // Tabs are matched to the sender by reference, so two pages with the same title are not
           // confused.
-          if (ReferenceEquals(sender, session.Page))
+          if (ReferenceEquals(sender, view.Page))
           {
             page.Text = ((PageCache)sender).Title;
           }
         }
-
-        index++;
       }
     }
 
